@@ -1,0 +1,22 @@
+namespace OENC3Lib
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void _DOEnc3Events_ErrCodeEventHandler(int iCode);
+
+    [ComVisible(false)]
+    public delegate void _DOEnc3Events_PercentDoneEventHandler(double nPercent);
+
+    [ComImport, TypeLibType((short)0x1000), Guid("C907FE02-086F-4FF7-9096-158822B6CB15"), InterfaceType((short)2)]
+    public interface _DOEnc3Events
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        void ErrCode(int iCode);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        void PercentDone(double nPercent);
+    }
+}

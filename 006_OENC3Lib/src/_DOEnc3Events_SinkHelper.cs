@@ -1,0 +1,40 @@
+namespace OENC3Lib
+{
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+
+    [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
+    public sealed class _DOEnc3Events_SinkHelper : _DOEnc3Events
+    {
+        public _DOEnc3Events_ErrCodeEventHandler m_ErrCodeDelegate;
+        public _DOEnc3Events_PercentDoneEventHandler m_PercentDoneDelegate;
+        public int m_dwCookie;
+
+        public void ErrCode(int a)
+        {
+            if (m_ErrCodeDelegate != null)
+            {
+                m_ErrCodeDelegate(a);
+                return;
+            }
+        }
+
+        public void PercentDone(double a)
+        {
+            if (m_PercentDoneDelegate != null)
+            {
+                m_PercentDoneDelegate(a);
+                return;
+            }
+        }
+
+        internal _DOEnc3Events_SinkHelper()
+        {
+            m_dwCookie = 0;
+            m_ErrCodeDelegate = null;
+            m_PercentDoneDelegate = null;
+        }
+    }
+}
