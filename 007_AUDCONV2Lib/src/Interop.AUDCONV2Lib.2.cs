@@ -114,6 +114,35 @@ namespace AUDCONV2Lib
             typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Unadvises every remaining sink and releases the connection point; Dispose runs it
+        /// through Finalize.
+        /// </summary>
+        ~_DAudConv2Events_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null != m_ConnectionPoint)
+                {
+                    foreach (_DAudConv2Events_SinkHelper rSinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(rSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 }
 #pragma warning restore CS1591

@@ -83,6 +83,20 @@ public interface _DAudConv2
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public delegate void _DAudConv2Events_PercentDoneEventHandler(double nPercent);
 
+[System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DAudConv2Events), typeof(_DAudConv2Events_EventProvider))]
+public interface _DAudConv2Events_Event
+{
+    
+    event _DAudConv2Events_PercentDoneEventHandler PercentDone;
+}
+
+[System.Runtime.InteropServices.ComImportAttribute()]
+[System.Runtime.InteropServices.GuidAttribute("962827B3-A65E-407F-A92D-8781E6D988DC")]
+[System.Runtime.InteropServices.CoClassAttribute(typeof(AudConv2Class))]
+public interface AudConv2 : _DAudConv2, _DAudConv2Events_Event
+{
+}
+
 [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(38)))]
 [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
 [System.Runtime.InteropServices.ComSourceInterfacesAttribute("AUDCONV2Lib._DAudConv2Events\0\0")]
@@ -150,6 +164,8 @@ public class AudConv2Class : _DAudConv2, AudConv2, _DAudConv2Events_Event
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispIdAttribute(-552)]
     public virtual extern void AboutBox();
+    
+    public virtual extern event _DAudConv2Events_PercentDoneEventHandler PercentDone;
 }
 
 [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
