@@ -190,6 +190,27 @@ namespace OENC3Lib
             System.GC.SuppressFinalize(this);
         }
 
+        /// <summary>
+        /// Unadvises every remaining sink helper and releases the connection point, so the
+        /// provider ends as it was before the first add.
+        /// </summary>
+        private void Cleanup()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_DOEnc3Events_SinkHelper aEventSinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally { System.Threading.Monitor.Exit(this); }
+        }
+
         #endregion
     }
     #endregion

@@ -19,4 +19,16 @@ namespace OENC3Lib
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
         void PercentDone(double nPercent);
     }
+
+    [ComEventInterface(typeof(_DOEnc3Events), typeof(_DOEnc3Events_EventProvider))]
+    public interface _DOEnc3Events_Event
+    {
+        event _DOEnc3Events_ErrCodeEventHandler ErrCode;
+        event _DOEnc3Events_PercentDoneEventHandler PercentDone;
+    }
+
+    [ComImport, Guid("915C87FB-DD48-497E-BADF-4713865E4E98"), CoClass(typeof(OEnc3Class))]
+    public interface OEnc3 : _DOEnc3, _DOEnc3Events_Event
+    {
+    }
 }
