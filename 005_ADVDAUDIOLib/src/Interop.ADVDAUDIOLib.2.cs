@@ -426,5 +426,11 @@ namespace ADVDAUDIOLib {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(-552)]
         public virtual extern void AboutBox();
+        
+        public virtual extern event _DADVDAUDIOEvents_RefreshDVDEventHandler RefreshDVD;
+        
+        public virtual extern event _DADVDAUDIOEvents_PlayCurTimeEventHandler PlayCurTime;
+        
+        public virtual extern event _DADVDAUDIOEvents_ErrorMessageEventHandler ErrorMessage;
     }
 }

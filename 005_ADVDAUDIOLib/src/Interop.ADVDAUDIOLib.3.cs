@@ -200,4 +200,9 @@ namespace ADVDAUDIOLib
         [DispId(-552)]
         void AboutBox();
     }
+
+    [ComImport, Guid("24D5AC0B-EDE4-4B64-9E1D-734B39775812"), CoClass(typeof(ADVDAUDIOClass))]
+    public interface ADVDAUDIO : _DADVDAUDIO, _DADVDAUDIOEvents_Event
+    {
+    }
 }

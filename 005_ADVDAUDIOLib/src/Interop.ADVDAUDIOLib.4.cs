@@ -42,6 +42,17 @@ namespace ADVDAUDIOLib
     /// <returns>void</returns>
     [ComVisible(false)]
     public delegate void _DADVDAUDIOEvents_ErrorMessageEventHandler([MarshalAs(UnmanagedType.BStr)] string msg);
+
+    /// <summary>
+    /// _DADVDAUDIOEvents_Event
+    /// </summary>
+    [ComEventInterface(typeof(_DADVDAUDIOEvents), typeof(_DADVDAUDIOEvents_EventProvider))]
+    public interface _DADVDAUDIOEvents_Event
+    {
+        event _DADVDAUDIOEvents_RefreshDVDEventHandler RefreshDVD;
+        event _DADVDAUDIOEvents_PlayCurTimeEventHandler PlayCurTime;
+        event _DADVDAUDIOEvents_ErrorMessageEventHandler ErrorMessage;
+    }
 }
 
 #pragma warning restore 1591

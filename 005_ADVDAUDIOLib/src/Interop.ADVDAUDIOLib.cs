@@ -107,6 +107,9 @@ namespace ADVDAUDIOLib
 			// starts empty.
 			m_aEventSinkHelpers = new ArrayList();
 		}
+		event _DADVDAUDIOEvents_RefreshDVDEventHandler _DADVDAUDIOEvents_Event.RefreshDVD { add { add_RefreshDVD(value); } remove { remove_RefreshDVD(value); } }
+		event _DADVDAUDIOEvents_PlayCurTimeEventHandler _DADVDAUDIOEvents_Event.PlayCurTime { add { add_PlayCurTime(value); } remove { remove_PlayCurTime(value); } }
+		event _DADVDAUDIOEvents_ErrorMessageEventHandler _DADVDAUDIOEvents_Event.ErrorMessage { add { add_ErrorMessage(value); } remove { remove_ErrorMessage(value); } }
 		public void add_RefreshDVD(_DADVDAUDIOEvents_RefreshDVDEventHandler handler)
 		{
 			lock (this)
@@ -263,6 +266,31 @@ namespace ADVDAUDIOLib
 			// not run a second time.
 			GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
+		}
+		/// <summary>
+		/// Unadvises every remaining sink and releases the connection point.
+		/// </summary>
+		~_DADVDAUDIOEvents_EventProvider()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						foreach (_DADVDAUDIOEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+						{
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						}
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+				catch (Exception)
+				{
+				}
+			}
 		}
 	}
 }
