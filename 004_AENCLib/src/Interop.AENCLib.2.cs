@@ -26,6 +26,8 @@ namespace AENCLib
             this.m_aEventSinkHelpers = new System.Collections.ArrayList ();
         }
 
+        event _DAEncEvents_PercentDoneEventHandler _DAEncEvents_Event.PercentDone { add { add_PercentDone (value); } remove { remove_PercentDone (value); } }
+
         public void add_PercentDone (_DAEncEvents_PercentDoneEventHandler handler)
         {
             System.Threading.Monitor.Enter (this);

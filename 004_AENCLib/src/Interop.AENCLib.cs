@@ -88,6 +88,16 @@ namespace AENCLib
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 		[DispId(-552)]
 		public virtual extern void AboutBox();
+		
+		public virtual extern event _DAEncEvents_PercentDoneEventHandler PercentDone;
+	}
+
+	///<summary>
+	///<para>Coclass interface <c>AEnc</c>, created as <c>AEncClass</c>.</para>
+	///</summary>
+	[Guid("F894D182-19A2-4B88-917D-AA15E5E4AF2D"), CoClass(typeof(AEncClass)), ComImport()]
+	public interface AEnc : _DAEnc, _DAEncEvents_Event
+	{
 	}
 
 	///<summary>
@@ -99,6 +109,7 @@ namespace AENCLib
 	///<summary>
 	///<para>Helper interface to expose the events via the helper class as the connection point sink.</para>
 	///</summary>
+	[ComEventInterface(typeof(_DAEncEvents), typeof(_DAEncEvents_EventProvider))]
 	public interface _DAEncEvents_Event
 	{
 		
