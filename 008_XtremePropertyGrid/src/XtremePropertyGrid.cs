@@ -511,4 +511,139 @@ namespace XtremePropertyGrid {
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void EnsureVisible();
     }
+
+    [ComImport, Guid("FBA49F02-30A2-44EC-80AB-2ED11DD3D998")]
+    public interface PropertyGridItem : IPropertyGridItem {
+    }
+
+    [ComImport, Guid("04DD39EA-6750-4257-A80A-A33F44022395"), CoClass(typeof(PropertyGridItemDateClass))]
+    public interface PropertyGridItemDate : IPropertyGridItemDate {
+    }
+
+    [ComImport, Guid("C4DD39EA-6750-4257-A80A-A33F44022395"), CoClass(typeof(PropertyGridItemDoubleClass))]
+    public interface PropertyGridItemDouble : IPropertyGridItemDouble {
+    }
+
+    [ComImport, Guid("C0F773A5-62A8-4D96-B165-EE284F8AB188"), CoClass(typeof(PropertyGridItemFontClass))]
+    public interface PropertyGridItemFont : IPropertyGridItemFont {
+    }
+
+    /// <summary>
+    /// CPropertyGridItemPicture. No file gives this interface's Guid: a newly generated one.
+    /// </summary>
+    [ComImport, Guid("BEF823C0-CE80-461C-AEB5-A08840AE2B0A"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), DefaultMember("Value")]
+    public interface IPropertyGridItemPicture {
+
+        [DispId(100)]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        PropertyGridItem AddChildItem(
+                [In] PropertyItemType Type, 
+                [In, MarshalAs(UnmanagedType.BStr)] string Title, 
+                [In, Optional, MarshalAs(UnmanagedType.Struct)] object Value);
+
+        [DispId(102)]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        PropertyGridItem AddChildItemBinded(
+                [In] PropertyItemType Type, 
+                [In, MarshalAs(UnmanagedType.IDispatch)] object Handler, 
+                [In, MarshalAs(UnmanagedType.BStr)] string Property);
+
+        [DispId(105)]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        PropertyGridItem InsertChildItem(
+                [In] int Index, 
+                [In] PropertyItemType Type, 
+                [In, MarshalAs(UnmanagedType.BStr)] string Title, 
+                [In, MarshalAs(UnmanagedType.Struct)] object Value);
+
+        [DispId(112)]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void EnsureVisible();
+
+        [DispId(106)]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Remove();
+
+        [DispId(103)]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void SetMask(
+                [In, MarshalAs(UnmanagedType.BStr)] string Mask, 
+                [In, MarshalAs(UnmanagedType.BStr)] string Literal, 
+                [In, Optional, MarshalAs(UnmanagedType.Struct)] object Prompt);
+    }
+
+    [ComImport, Guid("BEF823C0-CE80-461C-AEB5-A08840AE2B0A"), CoClass(typeof(PropertyGridItemPictureClass))]
+    public interface PropertyGridItemPicture : IPropertyGridItemPicture {
+    }
+
+    /// <summary>
+    /// Items collection. No file gives this interface's Guid: a newly generated one.
+    /// </summary>
+    [ComImport, Guid("0E9F15E7-3A88-4FD4-A86E-99A037187847"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface IPropertyGridItems : System.Collections.IEnumerable {
+
+        [DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+
+        [DispId(2)]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Remove([In] int Index);
+
+        [DispId(3)]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Clear();
+    }
+
+    [ComImport, Guid("0E9F15E7-3A88-4FD4-A86E-99A037187847"), CoClass(typeof(PropertyGridItemsClass))]
+    public interface PropertyGridItems : IPropertyGridItems {
+    }
+
+    /// <summary>
+    /// Verbs collection. No file gives this interface's Guid: a newly generated one.
+    /// </summary>
+    [ComImport, Guid("F5514429-2A47-47D0-B491-7903A6D784E6"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface IPropertyGridVerbs : System.Collections.IEnumerable {
+
+        [DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+
+        [DispId(3)]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Clear();
+
+        [DispId(5)]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Add([In, MarshalAs(UnmanagedType.BStr)] string Title, [In] int Id);
+    }
+
+    [ComImport, Guid("F5514429-2A47-47D0-B491-7903A6D784E6"), CoClass(typeof(PropertyGridVerbsClass))]
+    public interface PropertyGridVerbs : IPropertyGridVerbs {
+    }
+
+    /// <summary>
+    /// Update context. No file gives this interface's Guid: a newly generated one.
+    /// </summary>
+    [ComImport, Guid("68B6F793-D1E1-4085-BCD5-23B998286FD0"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface PropertyGridUpdateContext {
+    }
+
+    /// <summary>
+    /// Managed icon. No file gives this interface's Guid: a newly generated one.
+    /// </summary>
+    [ComImport, Guid("B8FD6F87-4112-46E1-858F-D1D699375D7B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface ImageManagerIcon {
+    }
+
+    [ComImport, Guid("DCDB9842-AE6D-46A8-BC77-CEE7D5CE9ED7")]
+    public interface ImageManagerIcons : IImageManagerIcons {
+    }
 }
