@@ -43,5 +43,20 @@ namespace MediaInterop.Tests
             Assert.Equal(new Guid("23E62D30-6BA2-4F02-A284-85A2C659713D"), point.RequestedIid);
             Assert.Equal(new object[] { "Title 2", "VTS_02_0.IFO", 0.5, 30.0 }, seen);
         }
+
+        [Fact]
+        public void DisposingTheProviderUnadvisesEverySink()
+        {
+            var point = new ConnectionPointStandIn();
+            var provider = new _DADVDAUDIOEvents_EventProvider(point);
+            _DADVDAUDIOEvents_Event events = provider;
+            events.PlayCurTime += time => { };
+            events.ErrorMessage += msg => { };
+
+            provider.Dispose();
+
+            Assert.Empty(point.Sinks);
+            Assert.Equal(new[] { 1, 2 }, point.Unadvised);
+        }
     }
 }
