@@ -26,5 +26,21 @@ namespace MediaInterop.Tests
             Assert.Equal(new[] { 1 }, point.Unadvised);
             Assert.Equal(new[] { 75.0 }, percents);
         }
+
+        [Fact]
+        public void DisposingTheProviderUnadvisesEverySink()
+        {
+            var point = new ConnectionPointStandIn();
+            var provider = new _DAEncEvents_EventProvider(point);
+            _DAEncEvents_Event events = provider;
+            events.PercentDone += percent => { };
+            events.PercentDone += percent => { };
+
+            // The release that follows takes only a COM object, which the stand-in is not.
+            Record.Exception(() => provider.Dispose());
+
+            Assert.Empty(point.Sinks);
+            Assert.Equal(new[] { 1, 2 }, point.Unadvised);
+        }
     }
 }

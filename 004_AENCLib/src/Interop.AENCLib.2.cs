@@ -3,7 +3,8 @@
  * as a connection point container, and the first added handler looks up the connection point. Each
  * handler gets its own sink helper, advised separately and kept with its cookie in a list.
  * Removing a handler unadvises the first matching helper, and removing the last one releases the
- * connection point so a later add starts over. Add and remove both lock on the instance.
+ * connection point so a later add starts over. Dispose unadvises the helpers still in the list and
+ * releases the connection point. Add, remove and Dispose all lock on the instance.
  */
 namespace AENCLib
 {
@@ -103,6 +104,25 @@ namespace AENCLib
 
         public void Dispose()
         {
+            System.Threading.Monitor.Enter (this);
+            try
+            {
+                // Handlers still attached: unadvise their sinks and release the connection point.
+                if (null != this.m_ConnectionPoint)
+                {
+                    foreach (_DAEncEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise (helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject (this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit (this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }
