@@ -3,7 +3,7 @@ namespace ADVDAUDIOLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType(((short) 0x1010)), InterfaceType(((short) 2)), Guid("24D5AC0B-EDE4-4B64-9E1D-734B39775812")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("24D5AC0B-EDE4-4B64-9E1D-734B39775812")]
     public interface _DADVDAUDIO
     {
         [DispId(2)]

@@ -9,8 +9,8 @@ namespace ADVDAUDIOLib
     /// <summary>
     /// _DADVDAUDIOEvents
     /// </summary>
-    [TypeLibType((short)4096)]
-    [InterfaceType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("23E62D30-6BA2-4F02-A284-85A2C659713D")]
     [ComImport]
     public interface _DADVDAUDIOEvents

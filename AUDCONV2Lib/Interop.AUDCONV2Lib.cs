@@ -2,8 +2,8 @@ namespace AUDCONV2Lib {
 
 [System.Runtime.InteropServices.ComImportAttribute()]
 [System.Runtime.InteropServices.GuidAttribute("E7B0B367-35DB-4A66-BE2F-6F30505BE208")]
-[System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4096)))]
-[System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(2)))]
+[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+[System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 public interface _DAudConv2Events
 {
     
@@ -13,9 +13,9 @@ public interface _DAudConv2Events
 }
 
 [System.Runtime.InteropServices.ComImportAttribute()]
-[System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4112)))]
+[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 [System.Runtime.InteropServices.GuidAttribute("962827B3-A65E-407F-A92D-8781E6D988DC")]
-[System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(2)))]
+[System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 public interface _DAudConv2
 {
     

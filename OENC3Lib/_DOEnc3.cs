@@ -5,7 +5,7 @@ namespace OENC3Lib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short)0x1010), Guid("915C87FB-DD48-497E-BADF-4713865E4E98"), InterfaceType((short)2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("915C87FB-DD48-497E-BADF-4713865E4E98"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DOEnc3
     {
         [DispId(1)]

@@ -11,7 +11,7 @@ namespace OENC3Lib
     [ComVisible(false)]
     public delegate void _DOEnc3Events_PercentDoneEventHandler(double nPercent);
 
-    [ComImport, TypeLibType((short)0x1000), Guid("C907FE02-086F-4FF7-9096-158822B6CB15"), InterfaceType((short)2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("C907FE02-086F-4FF7-9096-158822B6CB15"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DOEnc3Events
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
