@@ -20,9 +20,9 @@ namespace AxOENC3Lib
         
         private ConnectionPointCookie cookie;
         
-        private _DOEnc3Events_ErrCodeEventHandler _DOEnc3Events_ErrCodeEvent;
+        private _DOEnc3Events_ErrCodeEventHandler errCodeHandlers;
         
-        private _DOEnc3Events_PercentDoneEventHandler _DOEnc3Events_PercentDoneEvent;
+        private _DOEnc3Events_PercentDoneEventHandler percentDoneHandlers;
         
         public AxOEnc3() : 
                 base("087162b7-b541-48c0-97bc-6b90f0104b2f")
@@ -257,12 +257,12 @@ namespace AxOENC3Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DOEnc3Events_ErrCodeEvent = ((_DOEnc3Events_ErrCodeEventHandler)(System.Delegate.Combine(this._DOEnc3Events_ErrCodeEvent, value)));
+                this.errCodeHandlers = ((_DOEnc3Events_ErrCodeEventHandler)(System.Delegate.Combine(this.errCodeHandlers, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DOEnc3Events_ErrCodeEvent = ((_DOEnc3Events_ErrCodeEventHandler)(System.Delegate.Remove(this._DOEnc3Events_ErrCodeEvent, value)));
+                this.errCodeHandlers = ((_DOEnc3Events_ErrCodeEventHandler)(System.Delegate.Remove(this.errCodeHandlers, value)));
             }
         }
         
@@ -271,12 +271,12 @@ namespace AxOENC3Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DOEnc3Events_PercentDoneEvent = ((_DOEnc3Events_PercentDoneEventHandler)(System.Delegate.Combine(this._DOEnc3Events_PercentDoneEvent, value)));
+                this.percentDoneHandlers = ((_DOEnc3Events_PercentDoneEventHandler)(System.Delegate.Combine(this.percentDoneHandlers, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DOEnc3Events_PercentDoneEvent = ((_DOEnc3Events_PercentDoneEventHandler)(System.Delegate.Remove(this._DOEnc3Events_PercentDoneEvent, value)));
+                this.percentDoneHandlers = ((_DOEnc3Events_PercentDoneEventHandler)(System.Delegate.Remove(this.percentDoneHandlers, value)));
             }
         }
         #endregion
@@ -356,17 +356,17 @@ namespace AxOENC3Lib
 
         internal void RaiseOnErrCode(object sender, _DOEnc3Events_ErrCodeEvent e)
         {
-            if ((this._DOEnc3Events_ErrCodeEvent != null))
+            if ((this.errCodeHandlers != null))
             {
-                this._DOEnc3Events_ErrCodeEvent(sender, e);
+                this.errCodeHandlers(sender, e);
             }
         }
         
         internal void RaiseOnPercentDone(object sender, _DOEnc3Events_PercentDoneEvent e)
         {
-            if ((this._DOEnc3Events_PercentDoneEvent != null))
+            if ((this.percentDoneHandlers != null))
             {
-                this._DOEnc3Events_PercentDoneEvent(sender, e);
+                this.percentDoneHandlers(sender, e);
             }
         }
     }
