@@ -28,13 +28,13 @@ namespace ADVDAUDIOLib
 		/// The cookie returned by Advise; Unadvise needs it to disconnect exactly this sink.
 		/// </summary>
 		public int m_dwCookie;
-		public void RefreshDVD(string firstText, string secondText, double firstValue, double secondValue)
+		public void RefreshDVD(string title, string filename, double starttime, double endtime)
 		{
 			// A sink created for another event leaves this slot null, so the call is ignored
 			// instead of throwing.
 			if (m_RefreshDVDDelegate != null)
 			{
-				m_RefreshDVDDelegate(firstText, secondText, firstValue, secondValue);
+				m_RefreshDVDDelegate(title, filename, starttime, endtime);
 				return;
 			}
 		}

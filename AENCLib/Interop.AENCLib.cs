@@ -27,11 +27,11 @@ namespace AENCLib
 		public int m_dwCookie;
 		
 		
-		public void PercentDone(double a)
+		public void PercentDone(double nPercent)
 		{
 			if (m_PercentDoneDelegate != null)
 			{
-				m_PercentDoneDelegate(a);
+				m_PercentDoneDelegate(nPercent);
 				return;
 			}
 		}

@@ -183,11 +183,11 @@ public sealed class _DAudConv2Events_SinkHelper : _DAudConv2Events
         this.m_PercentDoneDelegate = null;
     }
     
-    public void PercentDone(double a)
+    public void PercentDone(double nPercent)
     {
         if ((this.m_PercentDoneDelegate != null))
         {
-            this.m_PercentDoneDelegate(a);
+            this.m_PercentDoneDelegate(nPercent);
             return;
         }
     }

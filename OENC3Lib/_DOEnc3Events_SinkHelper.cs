@@ -12,20 +12,20 @@ namespace OENC3Lib
         public _DOEnc3Events_PercentDoneEventHandler m_PercentDoneDelegate;
         public int m_dwCookie;
 
-        public void ErrCode(int a)
+        public void ErrCode(int iCode)
         {
             if (m_ErrCodeDelegate != null)
             {
-                m_ErrCodeDelegate(a);
+                m_ErrCodeDelegate(iCode);
                 return;
             }
         }
 
-        public void PercentDone(double a)
+        public void PercentDone(double nPercent)
         {
             if (m_PercentDoneDelegate != null)
             {
-                m_PercentDoneDelegate(a);
+                m_PercentDoneDelegate(nPercent);
                 return;
             }
         }
