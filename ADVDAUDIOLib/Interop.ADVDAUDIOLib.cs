@@ -35,7 +35,6 @@ namespace ADVDAUDIOLib
 			if (m_RefreshDVDDelegate != null)
 			{
 				m_RefreshDVDDelegate(title, filename, starttime, endtime);
-				return;
 			}
 		}
 		public void PlayCurTime(double currentTime)
@@ -43,7 +42,6 @@ namespace ADVDAUDIOLib
 			if (m_PlayCurTimeDelegate != null)
 			{
 				m_PlayCurTimeDelegate(currentTime);
-				return;
 			}
 		}
 		public void ErrorMessage(string message)
@@ -51,7 +49,6 @@ namespace ADVDAUDIOLib
 			if (m_ErrorMessageDelegate != null)
 			{
 				m_ErrorMessageDelegate(message);
-				return;
 			}
 		}
 		internal _DADVDAUDIOEvents_SinkHelper()
@@ -102,7 +99,7 @@ namespace ADVDAUDIOLib
 				61
 			});
 			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			// A fresh list is made each time Init runs, so reconnecting after a full disconnect
 			// starts empty.
 			m_aEventSinkHelpers = new ArrayList();

@@ -32,7 +32,6 @@ namespace AENCLib
 			if (m_PercentDoneDelegate != null)
 			{
 				m_PercentDoneDelegate(nPercent);
-				return;
 			}
 		}
 		

@@ -21,7 +21,7 @@ namespace AENCLib
             // container to use.
             System.Guid tmp = new System.Guid(new byte[] { 0xE1, 0x95, 0x54, 0x57, 0x1D, 0x57, 0x76, 0x40, 0xA2, 0x47, 0xCA, 0x21, 0xC9, 0xDD, 0x1F, 0xAA });
             this.m_ConnectionPointContainer.FindConnectionPoint (ref tmp, out pCP);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+            this.m_ConnectionPoint = pCP;
             // Remove sets this list to null along with the connection point, so both are recreated
             // together here.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList ();

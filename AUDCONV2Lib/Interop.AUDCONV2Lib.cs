@@ -188,7 +188,6 @@ public sealed class _DAudConv2Events_SinkHelper : _DAudConv2Events
         if ((this.m_PercentDoneDelegate != null))
         {
             this.m_PercentDoneDelegate(nPercent);
-            return;
         }
     }
 }

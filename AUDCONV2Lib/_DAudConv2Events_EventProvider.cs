@@ -34,7 +34,7 @@ namespace AUDCONV2Lib
                 0x67, 0xb3, 0xb0, 0xe7, 0xdb, 0x35, 0x66, 0x4a, 0xbe, 0x2f, 0x6f, 0x30
                 , 0x50, 0x5b, 0xe2, 0x08 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new ArrayList();
         }
 

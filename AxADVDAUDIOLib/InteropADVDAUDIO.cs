@@ -59,21 +59,18 @@ namespace AxADVDAUDIOLib {
               endtime
           );
       parent.RaiseOnRefreshDVD(parent, e_RefreshDVDEvent);
-      return;
     } // RefreshDVD
 
     public virtual void PlayCurTime(double time) {
       _DADVDAUDIOEvents_PlayCurTimeEvent e_PlayCurTimeEvent =
           new _DADVDAUDIOEvents_PlayCurTimeEvent(time);
       parent.RaiseOnPlayCurTime(parent, e_PlayCurTimeEvent);
-      return;
     } // PlayCurTime
 
     public virtual void ErrorMessage(string msg) {
       _DADVDAUDIOEvents_ErrorMessageEvent e_ErrorMessageEvent =
           new _DADVDAUDIOEvents_ErrorMessageEvent(msg);
       parent.RaiseOnErrorMessage(parent, e_ErrorMessageEvent);
-      return;
     } // ErrorMessage
   } // AxADVDAUDIOEventMulticaster
 

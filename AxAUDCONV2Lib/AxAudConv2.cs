@@ -60,8 +60,7 @@ namespace AxAUDCONV2Lib
             {
                 throw new AxHost.InvalidActiveXStateException("GetInWaveProp", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.GetInWaveProp(infile);
-            return ret;
+            return ocx.GetInWaveProp(infile);
         }
 
         public virtual void Wav2Ogg(string infile, string outfile, int bitrate)

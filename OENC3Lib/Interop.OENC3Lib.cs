@@ -36,7 +36,7 @@ namespace OENC3Lib
             // The connection point is looked up by the event interface's GUID and returned through
             // pcp.
             m_ConnectionPointContainer.FindConnectionPoint(ref __GUID, out pcp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pcp;
+            m_ConnectionPoint = pcp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -17,7 +17,6 @@ namespace OENC3Lib
             if (m_ErrCodeDelegate != null)
             {
                 m_ErrCodeDelegate(iCode);
-                return;
             }
         }
 
@@ -26,7 +25,6 @@ namespace OENC3Lib
             if (m_PercentDoneDelegate != null)
             {
                 m_PercentDoneDelegate(nPercent);
-                return;
             }
         }
 
