@@ -19,8 +19,8 @@ namespace AENCLib
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             // Interface ID passed to FindConnectionPoint to pick which event source on the
             // container to use.
-            System.Guid tmp = new System.Guid(new byte[] { 0xE1, 0x95, 0x54, 0x57, 0x1D, 0x57, 0x76, 0x40, 0xA2, 0x47, 0xCA, 0x21, 0xC9, 0xDD, 0x1F, 0xAA });
-            this.m_ConnectionPointContainer.FindConnectionPoint (ref tmp, out pCP);
+            System.Guid eventsGuid = new System.Guid(new byte[] { 0xE1, 0x95, 0x54, 0x57, 0x1D, 0x57, 0x76, 0x40, 0xA2, 0x47, 0xCA, 0x21, 0xC9, 0xDD, 0x1F, 0xAA });
+            this.m_ConnectionPointContainer.FindConnectionPoint (ref eventsGuid, out pCP);
             this.m_ConnectionPoint = pCP;
             // Remove sets this list to null along with the connection point, so both are recreated
             // together here.

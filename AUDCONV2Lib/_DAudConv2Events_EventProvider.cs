@@ -27,14 +27,14 @@ namespace AUDCONV2Lib
 
         private void Init()
         {
-            IConnectionPoint tmp = null;
+            IConnectionPoint connectionPoint = null;
             // Identifies the outgoing event interface whose connection point the container is
             // asked for.
-            Guid g = new Guid(new byte[] {
+            Guid eventsGuid = new Guid(new byte[] {
                 0x67, 0xb3, 0xb0, 0xe7, 0xdb, 0x35, 0x66, 0x4a, 0xbe, 0x2f, 0x6f, 0x30
                 , 0x50, 0x5b, 0xe2, 0x08 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -32,10 +32,10 @@ namespace OENC3Lib
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pcp = null;
-            System.Guid __GUID = new System.Guid("C907FE02-086F-4FF7-9096-158822B6CB15");
+            System.Guid eventsGuid = new System.Guid("C907FE02-086F-4FF7-9096-158822B6CB15");
             // The connection point is looked up by the event interface's GUID and returned through
             // pcp.
-            m_ConnectionPointContainer.FindConnectionPoint(ref __GUID, out pcp);
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out pcp);
             m_ConnectionPoint = pcp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
